@@ -1,0 +1,29 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+
+namespace MultiLingualMVCApp.Controllers
+{
+    public class HomeController : Controller
+    {
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+        public ActionResult About()
+        {
+            // ViewBag values reach only the view rendered by this action, not later requests.
+            ViewBag.Message = "Your application description page.";
+
+            return View();
+        }
+
+        public ActionResult Contact()
+        {
+            ViewBag.Message = "Your contact page.";
+
+            return View();
+        }
+    }
+}
